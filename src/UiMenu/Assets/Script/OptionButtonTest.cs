@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class OptionButtonTest : MonoBehaviour
+{
+    public GameObject campaignButton;
+    public GameObject multiButton;
+    public GameObject exitButton1;
+    public GameObject exitButton2;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    void OnMouseDown()
+    {
+        exitButton2.SetActive(false);
+        exitButton1.SetActive(true);
+        campaignButton.SetActive(false);
+        multiButton.SetActive(false);
+        this.transform.position = new Vector3(0f, -0.5f, 1);
+    }
+}

@@ -75,7 +75,8 @@ public class Program
                 Send(button.GetComponent<MonoBehaviour>(), "OnMouseDown");
             else if (line.StartsWith("wait ") && float.TryParse(line.Substring(5), NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds))
             {
-                for (time += seconds; due <= time; )
+                time += seconds;
+                while (due <= time)
                     Resume();
             }
             else

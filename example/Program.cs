@@ -18,12 +18,13 @@ public class Program
         var quit = false;
         Application.quitting += () => quit = true;
 
-        void Button<T>(string name, float y) where T : MonoBehaviour, new()
+        GameObject Button<T>(string name, float y) where T : MonoBehaviour, new()
         {
             var button = new GameObject(name);
             button.transform.position = new Vector3(0f, y, 1);
             scripts.Add(button.AddComponent<T>());
             buttons.Add(button);
+            return button;
         }
 
         object Send(MonoBehaviour script, string message)
@@ -46,9 +47,8 @@ public class Program
         Button<CampaignButtonTest>("campaignButton", -0.5f);
         Button<MultiButtonTest>("multiButton", -1.3f);
         Button<OptionButtonTest>("optionButton", -2.1f);
-        Button<ExitButtonTest>("exitButton1", -2.9f);
+        Button<ExitButtonTest>("exitButton1", -2.9f).SetActive(false);
         Button<ExitButton2Test>("exitButton2", -2.9f);
-        buttons[3].SetActive(false);
         var music = new GameObject("music");
         music.AddComponent<AudioSource>();
         scripts.Add(music.AddComponent<AudioPlaylist>());
